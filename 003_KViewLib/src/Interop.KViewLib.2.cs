@@ -179,6 +179,18 @@ namespace KViewLib {
         KGROTATEALLCAP = 6,
     }
     
+    public enum enumAction {
+    }
+    
+    public enum enumActiveDialog {
+    }
+    
+    public enum enumBandingMode {
+    }
+    
+    public enum enumClipFormat {
+    }
+    
     public enum enumKGDialogResponse {
         
         KGDIALOGRESPONSEOK = 0,
