@@ -26,8 +26,15 @@ namespace DotNetBrowser.Internals.Binaries.Compression
         {
             var buffer = new byte[4];
             // The 4-byte prefix gives the length of the next file's data; an empty file has a
-            // prefix of 0 and returns an empty buffer.
-            zipStream.Read(buffer, 0, 4);
+            // prefix of 0 and returns an empty buffer. Like the data below, the prefix can arrive
+            // in parts, so it is read until all 4 bytes are in or the stream ends.
+            for (var count = 0; count < 4;)
+            {
+                var part = zipStream.Read(buffer, count, 4 - count);
+                if (part == 0)
+                    break;
+                count += part;
+            }
 
             buffer = new byte[BitConverter.ToInt32(buffer, 0)];
             var offset = 0;
