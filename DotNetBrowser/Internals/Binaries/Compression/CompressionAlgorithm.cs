@@ -14,7 +14,7 @@ namespace DotNetBrowser.Internals.Binaries.Compression
         /// Represents a delegate to call each time when the compression or decompression is
         /// in progress.
         /// </summary>
-        /// <param name="message">The message contains a compressed of decompressed file name.</param>
+        /// <param name="message">The message contains a compressed or decompressed file name.</param>
         internal delegate void ProgressDelegate(string message);
 
         /// <summary>
@@ -48,9 +48,8 @@ namespace DotNetBrowser.Internals.Binaries.Compression
                 throw new ArgumentException("Value cannot be null or whitespace.", nameof(outputFilePath));
 
             var metadata      = new Metadata();
-            // Despite its name, this holds every file path found under the directory, including
-            // those in subfolders.
-            var filesCount    = Directory.GetFiles(inputDirectory, "*.*", SearchOption.AllDirectories);
+            // Every file path under the directory, including those in subfolders.
+            var filePaths     = Directory.GetFiles(inputDirectory, "*.*", SearchOption.AllDirectories);
             // relativeIndex is where the relative part starts: for "C:\in" (length 5) it is 6,
             // skipping the separator, and for "C:\in\" it is also 6.
             var relativeIndex = inputDirectory.EndsWith(Path.DirectorySeparatorChar.ToString())
@@ -63,7 +62,7 @@ namespace DotNetBrowser.Internals.Binaries.Compression
             {
                 using (var zipStream = new GZipStream(outFile, CompressionMode.Compress))
                 {
-                    foreach (var filePath in filesCount)
+                    foreach (var filePath in filePaths)
                     {
                         var fileInfo = new FileInfo(filePath);
                         // Manifest paths always use '/' so they read the same on any platform;

@@ -14,7 +14,7 @@ namespace DotNetBrowser.Internals.Binaries.Compression
         /// Represents a delegate to call each time when the compression or decompression is
         /// in progress.
         /// </summary>
-        /// <param name="message">The message contains a compressed of decompressed file name.</param>
+        /// <param name="message">The message contains a compressed or decompressed file name.</param>
         internal delegate void ProgressDelegate(string message);
 
         /// <summary>
@@ -77,8 +77,7 @@ namespace DotNetBrowser.Internals.Binaries.Compression
                 // misaligned.
                 foreach (var file in metadata.Files)
                 {
-                    var relativePath   = file.RelativePath;
-                    var path           = Path.Combine(sDir, relativePath);
+                    var path           = Path.Combine(sDir, file.RelativePath);
                     var folderPath     = Path.GetDirectoryName(path);
 
                     if (folderPath != null && !Directory.Exists(folderPath)) 
@@ -94,10 +93,7 @@ namespace DotNetBrowser.Internals.Binaries.Compression
 
                     // The timestamp is set only after the write stream is closed; otherwise
                     // disposing the stream would overwrite it with the current time.
-                    var decompressFileInfo = new FileInfo(path)
-                    {
-                        LastWriteTimeUtc = new DateTime(file.FileLastWriteTimeUtcTicks)
-                    };
+                    new FileInfo(path).LastWriteTimeUtc = new DateTime(file.FileLastWriteTimeUtcTicks);
                 }
             }
         }
