@@ -2506,11 +2506,7 @@ namespace AxKViewLib
             {
                 throw new AxHost.InvalidActiveXStateException("EngineGetSetting", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            // Starts as null, but it is always replaced by the control's return value before being
-            // returned.
-            object valueRet = null;
-            valueRet = ocx.EngineGetSetting(dwIdent, dwIndex);
-            return valueRet;
+            return ocx.EngineGetSetting(dwIdent, dwIndex);
         }
 
         /// <summary>
